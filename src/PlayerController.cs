@@ -7,7 +7,7 @@ using UnityEngine;
 public class PlayerController : MonoBehaviour
 {
     public enum PlayerStates { Ballooning, Grounded, Dying }
-    public enum PlayerCharacters { None, Adcox, Dieterich, Piccione, Hahn }
+    public enum PlayerCharacters { None, Adcox, Dieterich, Piccione, Hahn, Null = None, Mellavio = Adcox, Pelvemex = Dieterich, Renviren = Piccione, Alvedor = Hahn }
     public enum PlayerNumber { PlayerOne, PlayerTwo, PlayerThree, PlayerFour }
 
     //sprites and anims

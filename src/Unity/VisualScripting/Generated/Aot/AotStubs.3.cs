@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// it would no longer hold anything in place.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 	/// <summary>
 	/// Each script type gets three stubs: op_Implicit for the truth test, and op_Equality and
