@@ -79,7 +79,7 @@ namespace UnityEngine
 
     /// <summary>
     /// Plays nothing: a sound that starts is reported to the host. Every clip of the stand-in is
-    /// clipLength seconds long; Play while it still plays restarts it without a new report.
+    /// clipLength seconds long; Play on each frame in a row keeps one sound going, reported once.
     /// </summary>
     public sealed class AudioSource : Behaviour
     {
@@ -90,9 +90,9 @@ namespace UnityEngine
 
         public void Play()
         {
-            bool wasPlaying = isPlaying;
+            bool continued = startedAt >= Engine.time - Time.fixedDeltaTime;
             startedAt = Engine.time;
-            if (!wasPlaying) Engine.Sound(this);
+            if (!continued) Engine.Sound(this);
         }
 
         public void Stop() => startedAt = double.NegativeInfinity;
