@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Starts the game from a scene of the example, as the start does, and steps its frames.</summary>
+public static class Play
+{
+    /// <summary>Everything the start would print: scene changes, logs, sounds, videos and texts.</summary>
+    public static readonly List<string> Shown = new List<string>();
+
+    public static void Start(string scene, int seed = 1)
+    {
+        Engine.Reset();
+        Shown.Clear();
+        UnityEngine.Random.InitState(seed);
+        CharacterSelectionUI.numberOfPlayers = 1;
+        BonusLevelBloons.balloonsPopped = 0;
+        Scenes.RegisterAll();
+        Engine.SceneLoaded += name => Shown.Add("loaded " + name);
+        Engine.SceneUnloaded += name => Shown.Add("unloaded " + name);
+        Engine.Logged += message => Shown.Add("log " + message);
+        Engine.SoundStarted += source => Shown.Add("sound " + source.name);
+        Engine.VideoPlayed += player => Shown.Add("video " + player.clip.name);
+        Engine.TextChanged += (ui, text) => Shown.Add("text " + ui.name + ": " + text);
+        Engine.Start(scene);
+    }
+
+    public static void Frames(int count, params KeyCode[] keys)
+    {
+        for (int i = 0; i < count; i++) Engine.Step(keys);
+    }
+
+    /// <summary>Holds the key for one frame and releases it on the next.</summary>
+    public static void Press(KeyCode key)
+    {
+        Frames(1, key);
+        Frames(1);
+    }
+
+    public static T Find<T>() where T : Object => Object.FindFirstObjectByType<T>();
+
+    public static bool Loaded(string scene) => UnityEngine.SceneManagement.SceneManager.GetSceneByName(scene).IsValid();
+}
