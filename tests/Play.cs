@@ -27,9 +27,12 @@ public static class Play
         Engine.Start(scene);
     }
 
+    /// <summary>Steps frames; a script's exception, which the engine only logs, fails the test.</summary>
     public static void Frames(int count, params KeyCode[] keys)
     {
         for (int i = 0; i < count; i++) Engine.Step(keys);
+        string error = Shown.Find(line => line.StartsWith("log ") && line.Contains("Exception: "));
+        Assert.Null(error);
     }
 
     /// <summary>Holds the key for one frame and releases it on the next.</summary>
@@ -37,6 +40,19 @@ public static class Play
     {
         Frames(1, key);
         Frames(1);
+    }
+
+    /// <summary>From boot through Solo and the character select to LevelS1 with the given card.</summary>
+    public static PlayerController Solo(int card)
+    {
+        Start("Boot");
+        Frames(2);
+        Press(KeyCode.Period);
+        Frames(2);
+        for (int i = 0; i < card; i++) Press(KeyCode.RightArrow);
+        Press(KeyCode.Period);
+        Frames(2);
+        return Find<SingleplayerManager>().player;
     }
 
     public static T Find<T>() where T : Object => Object.FindFirstObjectByType<T>();
