@@ -55,6 +55,31 @@ public static class Play
         return Find<SingleplayerManager>().player;
     }
 
+    /// <summary>From boot through Team: each listed key set joins and takes its own card, then the level starts.</summary>
+    public static MultiplayerManager Team(int players)
+    {
+        KeyCode[] joinKeys = { KeyCode.Period, KeyCode.BackQuote, KeyCode.G, KeyCode.Keypad1 };
+        Start("Boot");
+        Frames(2);
+        Press(KeyCode.DownArrow);
+        Press(KeyCode.DownArrow);
+        Press(KeyCode.Period);
+        Frames(2);
+        for (int i = 0; i < players; i++)
+        {
+            Press(joinKeys[i]);
+            Press(joinKeys[i]);
+        }
+        Frames(255);
+        return Find<MultiplayerManager>();
+    }
+
+    /// <summary>Takes the level's enemies out of play, for tests of the players alone.</summary>
+    public static void HideEnemies()
+    {
+        foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy")) enemy.SetActive(false);
+    }
+
     public static T Find<T>() where T : Object => Object.FindFirstObjectByType<T>();
 
     public static bool Loaded(string scene) => UnityEngine.SceneManagement.SceneManager.GetSceneByName(scene).IsValid();
