@@ -348,6 +348,7 @@ public static class Scenes
         for (int i = 0; i < 4; i++)
         {
             manager.playerList[i] = Player("Player " + (i + 1), 0, 0);
+            manager.playerList[i].currentCharacter = PlayerController.PlayerCharacters.Null;
             manager.playerList[i].gameObject.SetActive(false);
         }
     }

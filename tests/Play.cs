@@ -55,6 +55,13 @@ public static class Play
         return Find<SingleplayerManager>().player;
     }
 
+    /// <summary>Clears the enemies of the current level so that the next one loads.</summary>
+    public static void ClearLevel()
+    {
+        foreach (EnemyController enemy in Find<GameManager>().EnemyList.ToArray()) enemy.currentState = EnemyController.EnemyStates.Dying;
+        Frames(3);
+    }
+
     /// <summary>From boot through Team: each listed key set joins and takes its own card, then the level starts.</summary>
     public static MultiplayerManager Team(int players)
     {
