@@ -423,12 +423,12 @@ public static class Scenes
         });
 
         GameObject player = Make("Player One", 0, -2f, null, "Player");
-        player.AddComponent<Rigidbody2D>();
+        player.AddComponent<Rigidbody2D>().gravityScale = 0.5f;
         Box(player, 0.8f, 1f);
         var mover = player.AddComponent<playerMove>();
         mover.globalScore = score;
         mover.speed = 1f;
-        mover.jump = 1f;
+        mover.jump = 2f;
         mover.groundRayObject = Make("Ground Ray", 0, -2.55f, player.transform);
 
         Box(Make("Ground", 0, -3f, null, "Ground"), 14f, 1f);
