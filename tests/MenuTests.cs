@@ -69,6 +69,22 @@ public class MenuTests
         Assert.True(gameManager.FMV_Player.activeSelf);
     }
 
+    [Fact]
+    public void AnAlreadyLoadedLevelIsNotLoadedAgainAndRestartKeepsOnlyTheFirstScene()
+    {
+        Play.Start("Boot");
+        Play.Frames(2);
+        var gameManager = Play.Find<GameManager>();
+        gameManager.TransitionToLevelFrom("Multiplayer", "MainMenu");
+        Play.Frames(2);
+        gameManager.TransitionToLevelFrom("MultiplayerCharacterSelect", "Multiplayer");
+        Play.Frames(1);
+        Assert.Equal(new[] { "Boot", "Multiplayer", "MultiplayerCharacterSelect" }, LoadedScenes());
+        Assert.Single(Play.Shown.FindAll(line => line == "loaded MultiplayerCharacterSelect"));
+        Play.Press(KeyCode.Escape);
+        Assert.Equal(new[] { "Boot", "MainMenu" }, LoadedScenes());
+    }
+
     static string[] LoadedScenes()
     {
         var names = new string[UnityEngine.SceneManagement.SceneManager.sceneCount];
