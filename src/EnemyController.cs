@@ -635,10 +635,9 @@ public class EnemyController : MonoBehaviour
                     if (farProximity.CheckForPlayer())
                     {
                         playerProximityPos = farProximity.GetAveragePlayerCoords();
-                        // This flips when the current heading points away from the player. With
-                        // the player on the left and the enemy moving left, it flips to the right,
-                        // so the enemy heads away from the player.
-                        if (!movingRight && playerProximityPos.x < transform.position.x || movingRight && playerProximityPos.x > transform.position.x)
+                        // This flips when the current heading points away from the player, so the
+                        // enemy turns to face it.
+                        if (movingRight && playerProximityPos.x < transform.position.x || !movingRight && playerProximityPos.x > transform.position.x)
                         {
                             FlipDirection();
                         }

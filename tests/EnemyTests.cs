@@ -109,6 +109,19 @@ public class EnemyTests
         Assert.Equal(4, goose.attackDamage);
     }
 
+    [Fact]
+    public void AGooseTurnsToFaceAPlayerInRange()
+    {
+        EnemyController goose = Flying(EnemyController.EnemyTypes.Goose);
+        goose.attackChance1To100 = 0;
+        Play.Frames(20);
+        Assert.True(goose.GetComponent<Rigidbody2D>().velocity.x < 0);
+        PlayerController player = Scenes.Player("Target", goose.transform.position.x + 3, goose.transform.position.y);
+        player.GetComponent<Rigidbody2D>().gravityScale = 0;
+        Play.Frames(60);
+        Assert.True(goose.GetComponent<Rigidbody2D>().velocity.x > 0);
+    }
+
     [Theory]
     [InlineData(EnemyController.EnemyTypes.Goose)]
     [InlineData(EnemyController.EnemyTypes.Car)]
