@@ -15,7 +15,7 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None, Escape, Period, Slash, BackQuote, Alpha1, A, D, G, H, I, J, K, L, S, W,
+        Escape, Period, Slash, BackQuote, Alpha1, A, D, G, H, I, J, K, L, S, W,
         UpArrow, DownArrow, LeftArrow, RightArrow, Keypad1, Keypad2, Keypad4, Keypad5, Keypad6, Keypad8
     }
 
@@ -83,7 +83,7 @@ namespace UnityEngine
     /// </summary>
     public sealed class AudioSource : Behaviour
     {
-        public float clipLength = 1f;
+        private const float clipLength = 1f;
         private double startedAt = double.NegativeInfinity;
 
         public bool isPlaying => Engine.time < startedAt + clipLength;

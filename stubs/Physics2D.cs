@@ -58,7 +58,6 @@ namespace UnityEngine
     {
         public Collider2D collider;
         public float distance;
-        public Vector2 point;
     }
 
     public static class Physics2D
@@ -161,7 +160,7 @@ namespace UnityEngine
                 float enter = 0f, exit = float.MaxValue;
                 if (!Slab(origin.x, direction.x, box.Center.x, box.HalfSize.x, ref enter, ref exit)) continue;
                 if (!Slab(origin.y, direction.y, box.Center.y, box.HalfSize.y, ref enter, ref exit)) continue;
-                if (enter < nearest.distance) nearest = new RaycastHit2D { collider = box, distance = enter, point = origin + direction * enter };
+                if (enter < nearest.distance) nearest = new RaycastHit2D { collider = box, distance = enter };
             }
             if (nearest.collider == null) nearest.distance = 0f;
             return nearest;

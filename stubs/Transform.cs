@@ -35,11 +35,7 @@ namespace UnityEngine
             set => localAngle = value.angle;
         }
 
-        public Vector3 eulerAngles
-        {
-            get => new Vector3(0, 0, Normalize(worldAngle));
-            set => rotation = Quaternion.Euler(value.x, value.y, value.z);
-        }
+        public Vector3 eulerAngles => new Vector3(0, 0, Normalize(worldAngle));
 
         public Vector3 localEulerAngles
         {
@@ -91,10 +87,6 @@ namespace UnityEngine
         }
 
         public Transform Find(string childName) => children.Find(child => child.name == childName);
-
-        public int childCount => children.Count;
-
-        public Transform GetChild(int index) => children[index];
     }
 
     public sealed class RectTransform : Transform

@@ -16,16 +16,7 @@ namespace UnityEngine.UI
     {
         private string shown = "";
 
-        public string text
-        {
-            get => shown;
-            set
-            {
-                if (shown == value) return;
-                shown = value;
-                Engine.Text(this, value);
-            }
-        }
+        public string text { get => shown; set => Engine.Text(this, ref shown, value); }
     }
 }
 
@@ -35,16 +26,7 @@ namespace TMPro
     {
         private string shown = "";
 
-        public string text
-        {
-            get => shown;
-            set
-            {
-                if (shown == value) return;
-                shown = value;
-                UnityEngine.Engine.Text(this, value);
-            }
-        }
+        public string text { get => shown; set => UnityEngine.Engine.Text(this, ref shown, value); }
     }
 
     public sealed class TextMeshPro : TMP_Text { }
@@ -80,7 +62,6 @@ namespace UnityEngine.SceneManagement
         internal Engine.SceneData data;
 
         public string name => data?.name;
-        public int buildIndex => data?.buildIndex ?? -1;
         public bool IsValid() => data != null && Engine.loaded.Contains(data);
     }
 
