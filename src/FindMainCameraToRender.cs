@@ -101,10 +101,12 @@ public class FindMainCameraToRender : MonoBehaviour
         }
         else if (FindFirstObjectByType<MultiplayerManager>() != null)
         {
-            // The winner is the player with the highest score, looked up by the same index in
-            // playerList.
+            // The winner is the joined player whose number is the slot with the highest score;
+            // playerList is packed from entry 0, so its index is not the slot. An unjoined slot
+            // wins only when every joined score is 0, and then the first joined player wins the tie.
             int i = scoreManager.FindHighestScoreIndex();
-            PlayerController player = FindFirstObjectByType<MultiplayerManager>().playerList[i];
+            MultiplayerManager MPM = FindFirstObjectByType<MultiplayerManager>();
+            PlayerController player = System.Array.Find(MPM.playerList[..MPM.playerCount], p => (int)p.currentNumber == i) ?? MPM.playerList[0];
             GetClip(player);
         }
     }

@@ -84,6 +84,28 @@ public class MultiplayerTests
     }
 
     [Fact]
+    public void TheWinnerIsFoundByPlayerNumberWhenPlayerOneDidNotJoin()
+    {
+        Select();
+        Play.Press(KeyCode.BackQuote);
+        Play.Press(KeyCode.BackQuote);
+        Play.Press(KeyCode.G);
+        Play.Press(KeyCode.G);
+        Play.Frames(255);
+        Play.HideEnemies();
+        var gameManager = Play.Find<GameManager>();
+        gameManager.SM.scoreTwo = 300;
+        gameManager.SM.scoreThree = 900;
+        gameManager.WinScreen(false);
+        Play.Frames(2);
+        Assert.Contains("video Pclip", Play.Shown);
+        Assert.Contains("sound Victory Music P", Play.Shown);
+        Assert.Contains("sound Victory Line 3", Play.Shown);
+        Play.Frames(400);
+        Assert.True(Play.Loaded("MultiplayerHighscore"));
+    }
+
+    [Fact]
     public void ATakenCardIsRefusedAndUnchoosingStopsTheCountdown()
     {
         MPCharacterSelect select = Select();
