@@ -405,6 +405,7 @@ public class PlayerController : MonoBehaviour
         startGrounded = true;
         currentState = PlayerStates.Grounded;
         isGrounded = true;
+        playerLastHit = null;
 
         // Restores full health and stats for the chosen character.
         SetCharacter(currentCharacter);

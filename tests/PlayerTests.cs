@@ -96,10 +96,14 @@ public class PlayerTests
         one.health = 1;
         two.transform.position = one.transform.position + new Vector3(0, 1.5f);
         Play.Frames(4);
-        Assert.Same(two, one.playerLastHit);
         Assert.Equal(500, Play.Find<GameManager>().SM.scoreTwo);
         Assert.Contains("text Blurb Text: +500", Play.Shown);
         Assert.Equal(2, one.currentLives);
+
+        one.transform.position = GameObject.FindWithTag("OoB").transform.position;
+        Play.Frames(4);
+        Assert.Equal(1, one.currentLives);
+        Assert.Equal(500, Play.Find<GameManager>().SM.scoreTwo);
 
         two.transform.position = new Vector3(4, -1.9f);
         Play.Frames(2);
@@ -110,7 +114,7 @@ public class PlayerTests
         enemy.transform.position = one.transform.position + new Vector3(0, 1.6f);
         Play.Frames(4);
         Assert.Null(one.playerLastHit);
-        Assert.Equal(1, one.currentLives);
+        Assert.Equal(0, one.currentLives);
         Assert.Equal(500, Play.Find<GameManager>().SM.scoreTwo);
     }
 
