@@ -29,8 +29,8 @@ public class BalloonTripOverrides : MonoBehaviour
     void Update()
     {
         // One point per whole second survived; after 3.2 seconds i has reached 4 and 4 points were
-        // added.
-        if (Time.timeSinceLevelLoad - initializationTime > i)
+        // added. None once the player's lives are below 0 and it is out of the game.
+        if (player.currentLives >= 0 && Time.timeSinceLevelLoad - initializationTime > i)
         {
             i++;
             GM.SM.AddScore(player, 1);

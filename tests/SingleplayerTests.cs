@@ -108,5 +108,18 @@ public class SingleplayerTests
         Play.Frames(150);
         Assert.Equal(start + 3, scores.scoreOne);
         Assert.Equal("P1: " + scores.scoreOne + "  Lives: 0", Play.Find<ScoreboardDisplayManager>().playerTexts[0].text);
+
+        Play.Press(KeyCode.Period);
+        Play.Frames(2);
+        Assert.True(Play.Loaded("LevelS1"));
+        Play.HideEnemies();
+        start = scores.scoreOne;
+        Play.Frames(200);
+        Assert.Equal(start + 4, scores.scoreOne);
+        player.transform.position = GameObject.FindWithTag("OoB").transform.position;
+        Play.Frames(4);
+        Assert.True(Play.Loaded("GameOver"));
+        Play.Frames(200);
+        Assert.Equal("- " + scores.scoreOne, Play.Find<GameOverManager>().scoreText.text);
     }
 }
