@@ -13,14 +13,17 @@ public static class Scenes
     {
         "Boot", "MainMenu", "Credits", "Controls", "Singleplayer", "SingleplayerCharacterSelect",
         "LevelS1", "LevelS2", "LevelS3", "GameOver", "SingleplayerHighscore", "FMVTest",
-        "MultiplayerHighscore", "Stars Test", "Singleplayer_BalloonTripVer", "Multiplayer",
-        "MultiplayerCharacterSelect", "LevelM1", "LevelM2", "LevelM3", "BonusLevel", "CharacterSelect",
+        "MultiplayerHighscore", "Stars Test", "Singleplayer_BalloonTripVer", "CharacterSelect",
+        "MultiplayerCharacterSelect", "LevelM1", "LevelM2", "LevelM3", "BonusLevel", "Multiplayer",
         "TestCharacters", "EnemiesTestScene"
     };
 
     /// <summary>Registers every scene in build order with the engine stand-in.</summary>
     public static void RegisterAll()
     {
+        // A ScriptableObject is one asset, shared by every load of the scenes that name it.
+        var bonusScore = ScriptableObject.CreateInstance<GlobalScore>();
+        bonusScore.HighestScorer = GlobalScore.Scorer.None;
         var builders = new Dictionary<string, System.Action>
         {
             ["Boot"] = Boot, ["MainMenu"] = MainMenu,
@@ -31,7 +34,7 @@ public static class Scenes
             ["Singleplayer_BalloonTripVer"] = () => Singleplayer().gameObject.AddComponent<BalloonTripOverrides>(),
             ["Multiplayer"] = Multiplayer, ["MultiplayerCharacterSelect"] = MultiplayerCharacterSelect,
             ["LevelM1"] = () => LevelM(), ["LevelM2"] = () => LevelM().AddComponent<platform>(),
-            ["LevelM3"] = LevelM3, ["BonusLevel"] = BonusLevel, ["CharacterSelect"] = CharacterSelect,
+            ["LevelM3"] = LevelM3, ["BonusLevel"] = () => BonusLevel(bonusScore), ["CharacterSelect"] = CharacterSelect,
             ["TestCharacters"] = TestCharacters, ["EnemiesTestScene"] = EnemiesTestScene,
         };
         foreach (string name in BuildOrder)
@@ -101,11 +104,12 @@ public static class Scenes
         return choices;
     }
 
-    static void Ground(float x, float width)
+    /// <summary>The floor across the arena, with the water as a pool on its right end.</summary>
+    static void Ground()
     {
-        Box(Make("Ground", x, -3f, null, "Ground"), width, 1f);
+        Box(Make("Ground", 0, -3f, null, "Ground"), 13f, 1f);
         Box(Make("Ceiling", 0, 5.5f), 14f, 1f);
-        Box(Make("Water", 0, -5f, null, "OoB"), 14f, 1f, true);
+        Box(Make("Water", 5.25f, -2.25f, null, "OoB"), 2f, 0.5f, true);
     }
 
     /// <summary>A player as SCENES.md lists it: body, renderers, balloons, checks and flash.</summary>
@@ -274,16 +278,16 @@ public static class Scenes
 
     static void LevelS1()
     {
-        Make("Player Spawner", -3, -1.9f).AddComponent<PlayerSpawner>();
-        Ground(-1, 10.5f);
+        Make("Player Spawner", -3, -1.5f).AddComponent<PlayerSpawner>();
+        Ground();
         Enemy(EnemyController.EnemyTypes.Student, 1, 0);
         Enemy(EnemyController.EnemyTypes.Student, 3, 1);
     }
 
     static void LevelS2()
     {
-        Make("Player Spawner", -3, -1.9f).AddComponent<PlayerSpawner>();
-        Ground(-1, 10.5f);
+        Make("Player Spawner", -3, -1.5f).AddComponent<PlayerSpawner>();
+        Ground();
         Enemy(EnemyController.EnemyTypes.Goose, 1, 0);
         Enemy(EnemyController.EnemyTypes.FlyingFish, 3, 1);
         var spawner = Make("Lightning Spawner", 0, 4).AddComponent<LightningSpawner>();
@@ -304,8 +308,8 @@ public static class Scenes
 
     static void LevelS3()
     {
-        Make("Player Spawner", -3, -1.9f).AddComponent<PlayerSpawner>();
-        Ground(-1, 10.5f);
+        Make("Player Spawner", -3, -1.5f).AddComponent<PlayerSpawner>();
+        Ground();
         Enemy(EnemyController.EnemyTypes.Car, 1, -1.9f);
         Enemy(EnemyController.EnemyTypes.Paperwork, 3, 1);
         Enemy(EnemyController.EnemyTypes.Robot, -1, 1);
@@ -381,10 +385,10 @@ public static class Scenes
     {
         for (int i = 0; i < 4; i++)
         {
-            var spawner = Make("Spawner " + (i + 1), -4 + 2 * i, -1.9f).AddComponent<MultiPlayerSpawner>();
+            var spawner = Make("Spawner " + (i + 1), -4 + 2 * i, -1.5f).AddComponent<MultiPlayerSpawner>();
             spawner.number = (PlayerController.PlayerNumber)i;
         }
-        Ground(-1, 10.5f);
+        Ground();
         Enemy(EnemyController.EnemyTypes.Student, 1, 1);
         Enemy(EnemyController.EnemyTypes.Goose, 3, 2);
         Enemy(EnemyController.EnemyTypes.Robot, -2, 2);
@@ -404,10 +408,8 @@ public static class Scenes
         graffiti.AddComponent<Balloonfiti>().graffitiCollection = Sprites("Balloonfiti", 3);
     }
 
-    static void BonusLevel()
+    static void BonusLevel(GlobalScore score)
     {
-        var score = ScriptableObject.CreateInstance<GlobalScore>();
-        score.HighestScorer = GlobalScore.Scorer.None;
         var bloons = Make("Bonus Level").AddComponent<BonusLevelBloons>();
         bloons.globalScore = score;
         bloons.spawnTimer = 0.5f;

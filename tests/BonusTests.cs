@@ -33,6 +33,8 @@ public class BonusTests
         Assert.Equal(10, bloons.globalScore.Highscore);
         Assert.Contains("unloaded BonusLevel", Play.Shown);
         Assert.Equal(2, Play.Shown.FindAll(line => line == "loaded BonusLevel").Count);
+        Play.Frames(2);
+        Assert.Equal("HIGHSCORE: 10", Play.Find<ScoreDisplay>().highScoreText.text);
     }
 
     [Fact]

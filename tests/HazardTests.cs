@@ -30,13 +30,13 @@ public class HazardTests
         Play.HideEnemies();
         for (int i = 0; i < 99; i++)
         {
-            player.transform.position = new Vector3(5.25f, -1.5f);
+            player.transform.position = new Vector3(5.25f, -1f);
             Play.Frames(1);
         }
         Assert.Null(GameObject.Find("Fish(Clone)"));
         for (int i = 0; i < 5; i++)
         {
-            player.transform.position = new Vector3(5.25f, -1.5f);
+            player.transform.position = new Vector3(5.25f, -1f);
             Play.Frames(1);
         }
         GameObject fish = GameObject.Find("Fish(Clone)");
@@ -45,7 +45,7 @@ public class HazardTests
         Assert.Equal(5.25f, fish.transform.position.x, 1);
         for (int i = 0; i < 250; i++)
         {
-            player.transform.position = new Vector3(5.25f, -1.5f);
+            player.transform.position = new Vector3(5.25f, -1f);
             Play.Frames(1);
         }
         Assert.True(fish == null);

@@ -58,7 +58,7 @@ public class PlayerTests
         Assert.Equal("Flash", player.GetComponentInChildren<PlayerFlash>().GetComponent<SpriteRenderer>().material.name);
         Assert.True(player.playerAnimators[0].GetBool("isHurt"));
 
-        player.transform.position = new Vector3(5.5f, -5f);
+        player.transform.position = GameObject.FindWithTag("OoB").transform.position;
         Play.Frames(1);
         Assert.Contains("sound Splash", Play.Shown);
         Assert.Equal(PlayerController.PlayerStates.Dying, player.currentState);

@@ -80,8 +80,8 @@ public class SelectionScreenTests
         var level = Play.Find<LevelTransitions>();
         level.SceneSwitch();
         Assert.True(level.transition.GetBool("start"));
-        for (int i = 0; i < 52; i++) Engine.Step(new KeyCode[0]);
-        Assert.Contains("loaded " + Scenes.BuildOrder[15], Play.Shown);
+        Play.Frames(52);
+        Assert.True(Play.Loaded("CharacterSelect"));
         Assert.False(Play.Loaded("EnemiesTestScene"));
     }
 }

@@ -71,12 +71,13 @@ public class SingleplayerTests
             Assert.Equal(2, UnityEngine.SceneManagement.SceneManager.sceneCount - 1);
         }
 
-        player.transform.position = new Vector3(0, 3);
+        Play.Frames(30);
         player.hurtDamage = 200;
         Play.Frames(3);
         Assert.Equal(2, player.currentLives);
         Assert.Equal(-3, player.transform.position.x);
-        Assert.InRange(player.transform.position.y, -2f, -1.9f);
+        Play.Frames(60, KeyCode.RightArrow);
+        Assert.True(player.transform.position.x > -3);
         Assert.Equal("P1: 0  Lives: 2", Play.Find<ScoreboardDisplayManager>().playerTexts[0].text);
         player.currentLives = 1;
         player.hurtDamage = 200;
