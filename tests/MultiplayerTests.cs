@@ -86,12 +86,7 @@ public class MultiplayerTests
     [Fact]
     public void TheWinnerIsFoundByPlayerNumberWhenPlayerOneDidNotJoin()
     {
-        Select();
-        Play.Press(KeyCode.BackQuote);
-        Play.Press(KeyCode.BackQuote);
-        Play.Press(KeyCode.G);
-        Play.Press(KeyCode.G);
-        Play.Frames(255);
+        Play.Team(2, 1);
         Play.HideEnemies();
         var gameManager = Play.Find<GameManager>();
         gameManager.SM.scoreTwo = 300;

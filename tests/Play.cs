@@ -62,8 +62,8 @@ public static class Play
         Frames(3);
     }
 
-    /// <summary>From boot through Team: each listed key set joins and takes its own card, then the level starts.</summary>
-    public static MultiplayerManager Team(int players)
+    /// <summary>From boot through Team: the players from seat first on join and take their own cards, then the level starts.</summary>
+    public static MultiplayerManager Team(int players, int first = 0)
     {
         KeyCode[] joinKeys = { KeyCode.Period, KeyCode.BackQuote, KeyCode.G, KeyCode.Keypad1 };
         Start("Boot");
@@ -72,7 +72,7 @@ public static class Play
         Press(KeyCode.DownArrow);
         Press(KeyCode.Period);
         Frames(2);
-        for (int i = 0; i < players; i++)
+        for (int i = first; i < first + players; i++)
         {
             Press(joinKeys[i]);
             Press(joinKeys[i]);
