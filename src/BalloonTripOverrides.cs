@@ -29,11 +29,12 @@ public class BalloonTripOverrides : MonoBehaviour
     void Update()
     {
         // One point per whole second survived; after 3.2 seconds i has reached 4 and 4 points were
-        // added. None once the player's lives are below 0 and it is out of the game.
-        if (player.currentLives >= 0 && Time.timeSinceLevelLoad - initializationTime > i)
+        // added. i keeps counting while the player's lives are below 0 and it is out of the game,
+        // but no point is added then.
+        if (Time.timeSinceLevelLoad - initializationTime > i)
         {
             i++;
-            GM.SM.AddScore(player, 1);
+            if (player.currentLives >= 0) GM.SM.AddScore(player, 1);
         }
     }
 }

@@ -122,5 +122,13 @@ public class SingleplayerTests
         Assert.True(Play.Loaded("GameOver"));
         Play.Frames(200);
         Assert.Equal("- " + scores.scoreOne, Play.Find<GameOverManager>().scoreText.text);
+
+        Play.Press(KeyCode.Period);
+        Play.Frames(20);
+        Assert.True(Play.Loaded("LevelS1"));
+        Assert.True(scores.scoreOne <= 1);
+        start = scores.scoreOne;
+        Play.Frames(100);
+        Assert.Equal(start + 2, scores.scoreOne);
     }
 }
