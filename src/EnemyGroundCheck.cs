@@ -41,13 +41,12 @@ public class EnemyGroundCheck : MonoBehaviour
     {
         if (collision.CompareTag("Ground"))
         {
-            // Clears the animation flag on any ground exit, even while another ground object is
-            // still overlapped. CheckForGround can still report true at that point.
-            SetAnimatorsBool("isGrounded", false);
             if (GroundObjectList.Contains(collision.gameObject))
             {
                 GroundObjectList.Remove(collision.gameObject);
             }
+            // The animation flag stays set while another ground object is still overlapped.
+            SetAnimatorsBool("isGrounded", CheckForGround());
         }
     }
 

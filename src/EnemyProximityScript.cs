@@ -19,9 +19,8 @@ public class EnemyProximityScript : MonoBehaviour
 
     private void OnTriggerExit2D(Collider2D collision)
     {
-        // The same x band applies on exit, so a player who leaves the trigger while outside the
-        // band stays in the list.
-        if ((collision.CompareTag("Player")) && (PlayerObjectList.Contains(collision.gameObject)) && (collision.transform.position.x >= -6.25) && (collision.transform.position.x <= 6.25))
+        // A player who leaves the trigger is dropped wherever it is, even outside the x band.
+        if ((collision.CompareTag("Player")) && (PlayerObjectList.Contains(collision.gameObject)))
         {
             PlayerObjectList.Remove(collision.gameObject);
         }

@@ -55,9 +55,9 @@ public class FindMainCameraToRender : MonoBehaviour
             Player.targetCameraAlpha = 1f;
             Player.Play();
             // targetMusic and victoryLine are set only by GetClip, so ApplyScores must run before
-            // the win is flagged.
-            targetMusic.Play();
-            victoryLine.Play();
+            // the win is flagged; one that no winner has set stays silent.
+            if (targetMusic != null) targetMusic.Play();
+            if (victoryLine != null) victoryLine.Play();
             StartCoroutine(ContinueToHighscores());
             gameManager.isWin = false;
         }

@@ -132,7 +132,7 @@ public class PlayerController : MonoBehaviour
     {
         // If statements for player health, instead of collisions
 
-        if (health <= 0) {
+        if (health <= 0 && currentState != PlayerStates.Dying) {
 
             startDying = true;
             currentState = PlayerStates.Dying; // Sets player to dying state due to health

@@ -19,9 +19,10 @@ public class SceneTransitions : MonoBehaviour
         //if all 20 bloons are destroyed, which is the enemiestestscene, therefore, the line below is checking if there any objects tagged Enemy within the scene, then you will move to the next level. 
         if (GameObject.FindGameObjectsWithTag("Enemy").Length == 0)
         {
-            // This runs every frame while no Enemy-tagged object exists, so a new LoadScene
-            // coroutine starts on each of those frames.
+            // One LoadScene coroutine per clear: the behaviour turns itself off, and the coroutine
+            // goes on until the next scene replaces this one.
             StartCoroutine(LoadScene());
+            enabled = false;
         }
     }
 
@@ -30,8 +31,7 @@ public class SceneTransitions : MonoBehaviour
         transitionAnim.SetTrigger("end");
 
         yield return new WaitForSeconds(1.5f);
-        // The index only advances after the wait. Coroutines started on earlier frames all read
-        // the same levelNumber.
+        // The index only advances after the wait.
         SceneManager.LoadScene(levelList[levelNumber]);
         levelNumber++;
 

@@ -11,7 +11,7 @@ public class platform : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Fixed step per frame, so speed depends on frame rate.
-        transform.position += new Vector3(0.01f, 0f, 0f);
+        // 0.5 units a second (0.01 per 0.02 s step), whatever the frame rate.
+        transform.position += new Vector3(0.5f * Time.deltaTime, 0f, 0f);
     }
 }

@@ -1,12 +1,6 @@
 // A stand-in for the Unity engine (not Unity's code): namespaces that the scripts' using lines name
 // but whose types no line calls. Each holds one empty placeholder type.
 
-namespace UnityEditor
-{
-    /// <summary>Placeholder: no line uses the editor's types.</summary>
-    public static class EditorPlaceholder { }
-}
-
 namespace UnityEngine.Rendering
 {
     /// <summary>Placeholder: no line uses the render pipeline's types.</summary>

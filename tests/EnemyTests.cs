@@ -90,6 +90,13 @@ public class EnemyTests
         enemy.isHurt = true;
         Play.Frames(250);
         Assert.Equal(EnemyController.EnemyStates.Grounded, enemy.currentState);
+        var second = new GameObject("Second Ground") { tag = "Ground" };
+        second.transform.position = enemy.groundCheck.transform.position;
+        second.AddComponent<BoxCollider2D>().isTrigger = true;
+        Play.Frames(1);
+        second.transform.position = new Vector3(0, 20);
+        Play.Frames(1);
+        Assert.True(enemy.playerAnimators[0].GetBool("isGrounded"));
         Play.Frames(300);
         Assert.Equal(EnemyController.EnemyStates.Moving, enemy.currentState);
         Assert.Same(enemy.EBC.balloonSprites[2], enemy.EBC.balloonSRs[0].sprite);
@@ -120,6 +127,9 @@ public class EnemyTests
         player.GetComponent<Rigidbody2D>().gravityScale = 0;
         Play.Frames(60);
         Assert.True(goose.GetComponent<Rigidbody2D>().velocity.x > 0);
+        player.transform.position = new Vector3(7, 10);
+        Play.Frames(1);
+        Assert.False(goose.farProximity.CheckForPlayer());
     }
 
     [Theory]

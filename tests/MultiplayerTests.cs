@@ -81,6 +81,14 @@ public class MultiplayerTests
         Assert.True(Play.Loaded("MultiplayerHighscore"));
         Assert.False(Play.Loaded("FMVTest"));
         Assert.Equal(0f, FindMainCameraToRender.i.Player.targetCameraAlpha);
+
+        // With no manager there is no winner: no music or line, and the game restarts.
+        Play.Start("Boot");
+        Play.Frames(2);
+        Play.Find<GameManager>().WinScreen(false);
+        Play.Frames(402);
+        Assert.True(Play.Loaded("MainMenu"));
+        Assert.False(Play.Loaded("FMVTest"));
     }
 
     [Fact]

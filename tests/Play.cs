@@ -22,7 +22,7 @@ public static class Play
         Engine.SceneUnloaded += name => Shown.Add("unloaded " + name);
         Engine.Logged += message => Shown.Add("log " + message);
         Engine.SoundStarted += source => Shown.Add("sound " + source.name);
-        Engine.VideoPlayed += player => Shown.Add("video " + player.clip.name);
+        Engine.VideoPlayed += player => Shown.Add("video " + (player.clip != null ? player.clip.name : "none"));
         Engine.TextChanged += (ui, text) => Shown.Add("text " + ui.name + ": " + text);
         Engine.Start(scene);
     }

@@ -95,9 +95,13 @@ public class PlayerTests
         Play.Frames(30);
         one.health = 1;
         two.transform.position = one.transform.position + new Vector3(0, 1.5f);
+        // Frames with no fixed step for the manager: player one stays Dying and is credited once.
+        manager.enabled = false;
         Play.Frames(4);
         Assert.Equal(500, Play.Find<GameManager>().SM.scoreTwo);
         Assert.Contains("text Blurb Text: +500", Play.Shown);
+        manager.enabled = true;
+        Play.Frames(1);
         Assert.Equal(2, one.currentLives);
 
         one.transform.position = GameObject.FindWithTag("OoB").transform.position;
